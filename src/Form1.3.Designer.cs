@@ -33,7 +33,7 @@ namespace GUI
 			this.LabelBypassPB.Margin = new Padding(0, 0, 2, 0);
 			this.LabelBypassPB.Name = "LabelBypassPB";
 			this.LabelBypassPB.Size = new System.Drawing.Size(64, 20);
-			this.LabelBypassPB.TabIndex = this.FIRMWARE_VER;
+			this.LabelBypassPB.TabIndex = FIRMWARE_VER;
 			this.LabelBypassPB.Text = "PassThru";
 			this.LabelBypassPB.TextAlign = ContentAlignment.MiddleLeft;
 			this.LabelBypassPB.Visible = false;

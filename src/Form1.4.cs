@@ -4,7 +4,6 @@ using System;
   using System.Diagnostics;
   using System.Windows.Forms;
   using System.Threading;
-using ScalerConfig;
 
   public partial class Form1 : System.Windows.Forms.Form
   {

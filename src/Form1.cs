@@ -24,7 +24,6 @@ namespace GUI
         public bool HDCPEncryptionEnable = false;
         public DecodedData EDIDData;
 
-        private System.ComponentModel.IContainer components;
         internal StatusStrip StatusStrip;
         private ToolStrip ToolBar;
         private ToolStripButton ToolBarHelpButton;
