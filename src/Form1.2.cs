@@ -131,14 +131,15 @@ namespace GUI
 						for (short blockoffset = 0; blockoffset < 256; blockoffset += 32)
 						{
 							// Command 3 writes one 32-byte block. Byte 2 is the block offset (0,
-							// 32 ... 224) and the data starts at byte 4, so 8 blocks make 256
-							// bytes.
+							// 32 ... 224), byte 4 is table A (0) and the data starts at byte 5, so
+							// 8 blocks make 256 bytes.
 							USBClass.OutputReport03[1] = Convert.ToByte(3);
 							USBClass.OutputReport03[2] = Convert.ToByte(blockoffset);
 							USBClass.OutputReport03[3] = Convert.ToByte(32);
+							USBClass.OutputReport03[4] = 0;
 							for (int i = 0; i < 32; i++)
 							{
-								USBClass.OutputReport03[i + 4] = TempConfigData[DataIndex + i + blockoffset];
+								USBClass.OutputReport03[i + 5] = TempConfigData[DataIndex + i + blockoffset];
 							}
 							USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 							System.Threading.Thread.Sleep(250);
@@ -264,10 +265,9 @@ namespace GUI
 					{
 						using (BinaryReader b = new BinaryReader(File.Open(FileSelect.FileName, FileMode.Open, FileAccess.Read)))
 						{
-							// Read can return fewer than 256 bytes for a short file. Positions it
-							// does not fill keep their initial 0.
-							b.Read(EDID, 0, 256);
-							if (EDID.Length != 256)
+							// Read returns fewer than 256 bytes for a short file, which is
+							// refused.
+							if (b.Read(EDID, 0, 256) != 256)
 							{
 								throw (new ArgumentOutOfRangeException("Insufficient BinSize"));
 							}
@@ -286,8 +286,8 @@ namespace GUI
 							USBClass.OutputReport03[1] = Convert.ToByte(3);
 							USBClass.OutputReport03[2] = Convert.ToByte(blockoffset);
 							USBClass.OutputReport03[3] = Convert.ToByte(32);
-							// Unlike the config load, import puts the table selector in byte 4 (1
-							// for B, 0 for A) and the data at byte 5.
+							// As in the config load, the table selector goes in byte 4 (1 for B,
+							// 0 for A) and the data at byte 5.
 							USBClass.OutputReport03[4] = Convert.ToByte((Core_B == true ? 1 : 0));
 							for (int i = 0; i < 32; i++)
 							{
@@ -489,7 +489,7 @@ namespace GUI
 
 									FormAccess(false);
 									// Command 127 asks the running firmware to restart into the
-									// bootloader, which appears under product ID 343B.
+									// bootloader, which appears under product ID 344B.
 									USBClass.OutputReport03[1] = 127;
 									USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 									USBClass.LastUSBDevicesFound = 0;
@@ -503,7 +503,7 @@ namespace GUI
 									// The loop polls about every millisecond. A dot is added every
 									// 100 passes, and after 3000 passes the user chooses whether
 									// to keep waiting or give up. Yes restarts the count.
-									while (Hid.GetNumHidDevices(0x10C4, 0x343B) == 0)
+									while (Hid.GetNumHidDevices(0x10C4, 0x344B) == 0)
 									{
 										System.Threading.Thread.Sleep(1);
 										if (temp++ % 100 == 0)
@@ -529,7 +529,7 @@ namespace GUI
 									FormAccess(false);
 									LabelUSBError.Text = "";
 									Application.DoEvents();
-									if (Hid.GetNumHidDevices(0x10C4, 0x343B) > 0)  //Flashing Application
+									if (Hid.GetNumHidDevices(0x10C4, 0x344B) > 0)  //Flashing Application
 									{ //only proceed if it is ok
 										WaitMessage.Text = "Entering Bootloader Mode";
 										WaitMessage.Visible = true;
@@ -814,8 +814,8 @@ namespace GUI
 			for (uint i = 1; i <= USBClass.USBDevicesAttached; i++)
 			{
 				// The HID library index is 0-based. The product ID depends on the mode: 8C3D in
-				// normal mode (1), 343B in bootloader mode.
-				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (USBClass.USBDeviceMode == 1 ? Convert.ToUInt16("8C3D", 16) : Convert.ToUInt16("343B", 16)), 6, sb_manuf, 260)) != 0)
+				// normal mode (1), 344B in bootloader mode.
+				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (USBClass.USBDeviceMode == 1 ? Convert.ToUInt16("8C3D", 16) : Convert.ToUInt16("344B", 16)), 6, sb_manuf, 260)) != 0)
 					sb_manuf.Append("Unknown");
 				{
 					sb_manuf.Replace("\t", "");

@@ -295,10 +295,6 @@ namespace GUI
                     HDCPEncryptionEnable = true;
                 }
             }
-            // This forces debug output on whatever the arguments were, so the "DEBUG" argument
-            // makes no difference. What reaches the log is then controlled only by the
-            // OutputEnabled check box in Debug().
-            DebugActive = true;
 			InitializeComponent();			
 		}
 

@@ -14,7 +14,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Release")]
 [assembly: System.Reflection.AssemblyCopyrightAttribute("Copyright © Example Labs")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+c47450bad28115bbf6ba018a49c6d4c4811dbb77")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+c7b42c0d820d560d3231bbeeb32441c616f59940")]
 [assembly: System.Reflection.AssemblyProductAttribute("GEM-EX Configuration")]
 [assembly: System.Reflection.AssemblyTitleAttribute("GUI")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
