@@ -265,6 +265,7 @@ namespace GUI
                                      f.radioButtonSplitter2LoopOutHPD, f.radioButtonSplitter1CoreHPD, f.radioButtonSplitter2CoreHPD };
             for (int i = 0; i < 6; i++)
             {
+                nodes[i].AutoSize = false;
                 nodes[i].Text = "";
                 nodes[i].Image = Bit(55, i) ? Resource1.GREEN_LED_ON : Resource1.GREEN_LED_OFF;
                 lights[i].ImageIndex = (int)(Bit(55, i) ? Form1.LEDSTATES.LEDGREENON : Form1.LEDSTATES.LEDGREENOFF);
