@@ -41,7 +41,7 @@ namespace GUI.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(3)))
+            if (!thread.Join(TimeSpan.FromSeconds(90)))
             {
                 thread.Abort();
                 throw new TimeoutException("test thread hung");
