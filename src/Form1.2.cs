@@ -276,8 +276,8 @@ namespace GUI
 					using (frmOneMoment OneMoment = new frmOneMoment())
 					{
 						OneMoment.StartPosition = FormStartPosition.Manual;
-						OneMoment.Location = new System.Drawing.Point(Form.ActiveForm.Location.X + (Form.ActiveForm.Width / 2) - (OneMoment.Width / 2),
-																	   Form.ActiveForm.Location.Y + (Form.ActiveForm.Height / 2) - (OneMoment.Height / 2));
+						OneMoment.Location = new System.Drawing.Point(this.Location.X + (this.Width / 2) - (OneMoment.Width / 2),
+																	   this.Location.Y + (this.Height / 2) - (OneMoment.Height / 2));
 						OneMoment.Show();
 						Application.DoEvents();
 
@@ -535,8 +535,8 @@ namespace GUI
 										WaitMessage.Visible = true;
 										USBClass.USBDeviceMode = 0;
 										// The bootloader is taken to be the last enumerated
-										// device, so the selection moves to the highest index.
-										USBClass.SelectedUSBDevice = USBClass.USBDevicesAttached;
+										// device, so the selection moves to the bootloader scan's highest index.
+										USBClass.SelectedUSBDevice = USBClass.USBDevicesAttached = Hid.GetNumHidDevices(0x10C4, 0x344B);
 										System.Threading.Thread.Sleep(500);
 										USBClass.OutputReport03[1] = 1;
 										USBClass.USBSendReport(USBClass.SelectedUSBDevice);

@@ -305,7 +305,7 @@ namespace GUI
             }
 
             EDIDData.Checksum = badChecksum ? "FAIL" : "PASS";
-            Checksum.ForeColor = badChecksum ? Color.Red : Color.Black;
+            (Core == 0 ? Checksum : Checksum1).ForeColor = badChecksum ? Color.Red : Color.Black;
             
             // The fixed 8-byte header that opens every EDID.
             byte[] headerMatch = {
@@ -321,7 +321,7 @@ namespace GUI
                     fullEDID = true;
             }
             EDIDData.HeaderPF = !fullEDID ? "PASS" : "FAIL";
-            HeaderPF.ForeColor = !fullEDID ? Color.Black : Color.Red;
+            (Core == 0 ? HeaderPF : HeaderPF1).ForeColor = !fullEDID ? Color.Black : Color.Red;
 
 
             // The product code is little-endian: byte 11 is the high byte and byte 10 the low
@@ -343,11 +343,11 @@ namespace GUI
             // Any letter outside A-Z turns the name red, which shows a malformed ID.
             if ((Char.IsUpper(EDIDData.MFGName[0])) && (Char.IsUpper(EDIDData.MFGName[1])) && (Char.IsUpper(EDIDData.MFGName[2])))
             {
-                MFGName.ForeColor = Color.Black;
+                (Core == 0 ? MFGName : MFGName1).ForeColor = Color.Black;
             }
             else
             {
-                MFGName.ForeColor = Color.Red;
+                (Core == 0 ? MFGName : MFGName1).ForeColor = Color.Red;
             }
             // Week must be 1-53, or 255 to flag a model-year-only entry. The year is stored as an
             // offset from 1990.
@@ -377,11 +377,11 @@ namespace GUI
             {
                 if ((thisEDID[19] > 4))
                 {
-                    EDIDVersion.ForeColor = Color.Red;
+                    (Core == 0 ? EDIDVersion : EDIDVersion1).ForeColor = Color.Red;
                 }
                 else
                 {
-                    EDIDVersion.ForeColor = Color.Black;
+                    (Core == 0 ? EDIDVersion : EDIDVersion1).ForeColor = Color.Black;
                 }
                 // EDIDType stores the version as 10 + revision. Only 14 (1.4) takes the 1.4
                 // digital layout below.
@@ -410,7 +410,7 @@ namespace GUI
             }
             else
             {
-                EDIDVersion.ForeColor = Color.Red;
+                (Core == 0 ? EDIDVersion : EDIDVersion1).ForeColor = Color.Red;
             }
 
             // Bit 7 of byte 20 selects a digital input, otherwise the input is analog.
@@ -829,7 +829,7 @@ namespace GUI
                                 WaitMessage.Text = "Entering Bootloader Mode";
                                 WaitMessage.Visible = true;
                                 USBClass.USBDeviceMode = 0u;
-                                USBClass.SelectedUSBDevice = USBClass.USBDevicesAttached;
+                                USBClass.SelectedUSBDevice = USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x344B);
                                 System.Threading.Thread.Sleep(500);
                                 USBClass.OutputReport03[1] = 1;
                                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);

@@ -182,28 +182,28 @@ using System;
                 {
                     if(MessageBox.Show("Update Selected EDID?", "Update Selected EDID?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
-                        // ImageIndex 5 is set on the whole group being updated, not only on the
+                        // The yellow image is set on the whole group being updated, not only on the
                         // clicked button.
                         if(isPair)
                         {
-                            this.radioButtonFHD1.ImageIndex = 5;
-                            this.radioButtonQHD1.ImageIndex = 5;
-                            this.radioButtonWQXGA1.ImageIndex = 5;
-                            this.radioButtonUHD1.ImageIndex = 5;
-                            this.radioButtonCustom1.ImageIndex = 5;
+                            this.radioButtonFHD1.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonQHD1.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonWQXGA1.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonUHD1.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonCustom1.ImageIndex = (int)PBSTATES.PBYELLOWON;
                         }
                         else
                         {
-                            this.radioButtonFHD.ImageIndex = 5;
-                            this.radioButtonQHD.ImageIndex = 5;
-                            this.radioButtonWQXGA.ImageIndex = 5;
-                            this.radioButtonUHD.ImageIndex = 5;
-                            this.radioButtonCustom.ImageIndex = 5;
+                            this.radioButtonFHD.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonQHD.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonWQXGA.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonUHD.ImageIndex = (int)PBSTATES.PBYELLOWON;
+                            this.radioButtonCustom.ImageIndex = (int)PBSTATES.PBYELLOWON;
                             
                         }
                         workingSplash.StartPosition = FormStartPosition.Manual;
-                        // This centers the splash over the currently active form.
-                        workingSplash.Location = new Point(Form.ActiveForm.Location.X + ((Form.ActiveForm.Width / 2) - (workingSplash.Width / 2)), Form.ActiveForm.Location.Y + ((Form.ActiveForm.Height / 2) - (workingSplash.Height / 2)));
+                        // This centers the splash over the main form.
+                        workingSplash.Location = new Point(this.Location.X + ((this.Width / 2) - (workingSplash.Width / 2)), this.Location.Y + ((this.Height / 2) - (workingSplash.Height / 2)));
                         workingSplash.Show();
                         // DoEvents lets the splash paint before the blocking send loop starts.
                         Application.DoEvents();
@@ -525,9 +525,9 @@ using System;
       if (USBClass.FormUpdating == false)
       {
         Debug("USB Pair Lock ButtonSelected\n");
-        // The checked state is toggled here by this handler, and byte 2 carries the new state: 1
-        // for locked, 0 for unlocked.
-        if (!this.USBPairLockPB.Checked)
+        // The state shown by the button's image (set only by the program) is toggled here, and
+        // byte 2 carries the new state: 1 for locked, 0 for unlocked.
+        if (this.USBPairLockPB.ImageIndex != (int)PBSTATES.PBGREENON)
         {
           this.USBPairLockPB.ImageIndex = 1;
           this.USBPairLockPB.Checked = true;

@@ -38,6 +38,7 @@ namespace GUI
         {
             _mainForm = mainForm;
             CoreAResets = CoreAErrors = CoreBResets = CoreBErrors = -1;
+            CoreALastTimeStamp = CoreAErrorsLastTimeStamp = CoreBLastTimeStamp = CoreBErrorsLastTimeStamp = DateTime.Now;
         }
 
         private static ushort ModePID()

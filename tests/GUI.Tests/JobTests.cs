@@ -81,10 +81,13 @@ namespace GUI.Tests
                 Form1 f = Start();
                 f.SrcHPDPB.PerformClick();
                 WaitFor(() => f.labelCOREAHPDErrors.Text == "1");
-                Call(f, "USBPairPB_Click");
+                f.USBPairPB.PerformClick();
                 Assert.Equal(0x01, TheUnit.Status[5] & 0x01);
-                Call(f, "USBPairingLockPB_Click");
+                f.USBPairLockPB.PerformClick();
                 Assert.Equal(0x02, TheUnit.Status[5] & 0x02);
+                WaitFor(() => f.USBPairLockPB.ImageIndex == (int)Form1.PBSTATES.PBGREENON);
+                f.USBPairLockPB.PerformClick();
+                Assert.Equal(0, TheUnit.Status[5] & 0x02);
                 Call(f, "BypassPB_Click");
                 WaitFor(() => f.BypassPB.ImageIndex == (int)Form1.PBSTATES.PBGREENON && !f.radioButtonFHD.Enabled);
                 Call(f, "EmulatePB_Click");
@@ -214,7 +217,7 @@ namespace GUI.Tests
                 Form1 f = Start(units: 2);
                 ToolStripComboBox selector = Get<ToolStripComboBox>(f, "DevSelector");
                 Assert.Equal(2, selector.Items.Count);
-                Assert.Equal("GEM-EX - UNIT-002 - #02", selector.Items[1]);
+                Assert.Equal("Video unit - UNIT-002 - #02", selector.Items[1]);
                 selector.SelectedIndex = 1;
                 Assert.Equal(2u, USBClass.SelectedUSBDevice);
                 Assert.Equal(Units.All[1].Serial, f.SerialNumber.Text);
@@ -260,7 +263,7 @@ namespace GUI.Tests
                 Call(f, "ToolBarSaveButton_Click");
                 string[] lines = File.ReadAllLines(path);
                 Assert.Equal(2 + 60 + 256, lines.Length);
-                Assert.Equal(new[] { "GEM-EX", "V2.3", "23" }, lines.Take(3));
+                Assert.Equal(new[] { Get<string>(f, "PRODUCT_NAME"), "V2.3", "23" }, lines.Take(3));
                 Assert.Equal(Hex(TheUnit.Edid[0], 0, 256), string.Join(" ", lines.Skip(62)));
             });
         }
@@ -274,7 +277,7 @@ namespace GUI.Tests
                 byte[] config = TheUnit.Status.Skip(1).Take(60).ToArray();
                 config[16] = 0x21;
                 string path = TempFile(".cfg");
-                File.WriteAllLines(path, new[] { "GEM-EX", "V2.3" }.Concat(config.Concat(Preset("QHDEDID")).Select(b => b.ToString("X2"))));
+                File.WriteAllLines(path, new[] { Get<string>(f, "PRODUCT_NAME"), "V2.3" }.Concat(config.Concat(Preset("QHDEDID")).Select(b => b.ToString("X2"))));
                 Answer(ChooseFile(path, "Open"));
                 Call(f, "ToolBarOpenButton_Click");
                 Assert.Equal(0x21, TheUnit.Status[17]);
@@ -346,10 +349,13 @@ namespace GUI.Tests
             {
                 Form1 f = Start();
                 string path = TempFile(".hex");
-                File.WriteAllText(path, HexFile((12 * 512, Encoding.ASCII.GetBytes("APPLICATION CODE")), (122 * 512 + 508, new byte[] { 0x84, 0x24, 0x8C, 0x3D })));
-                Answer(Press("Yes"), ChooseFile(path, "Open"), Press("Update Firmware", () => USBClass.USBGetSuccess), Press("Close"));
+                File.WriteAllText(path, HexFile((12 * 512, Encoding.ASCII.GetBytes("APPLICATION CODE")), (122 * 512 + 508, new byte[] { 0x84, 0x22, 0x8C, 0x3D })));
+                List<string> texts = new List<string>();
+                Answer(Press("Yes"), ChooseFile(path, "Open"), Read<frmUpgrade>(texts, "Update Firmware", () => USBClass.USBGetSuccess), form => form.Text == "Warning" ? Press("Yes")(form) : null, Press("Close"));
                 f.firmwareUpdateToolStripMenuItem.PerformClick();
-                WaitFor(() => f.LabelFirmwareVersion.Text == "Firmware - V2.4");
+                WaitFor(() => f.LabelFirmwareVersion.Text == "Firmware - V2.2");
+                Assert.Contains("Bootloader - V1.0", texts);
+                Assert.Contains("Serial # - " + new DateTime(1970, 1, 1).AddSeconds(1700000000) + " - (1700000000)", texts);
                 Assert.Equal("APPLICATION CODE", Encoding.ASCII.GetString(TheUnit.Flash, 12 * 512, 16));
                 Assert.Equal(TheUnit.Serial, Encoding.ASCII.GetString(TheUnit.Flash, 122 * 512 + 496, 10));
             });
@@ -395,6 +401,7 @@ namespace GUI.Tests
                 WaitFor(() => f.LabelUSBStatus.Text == "Scanning for Hardware...");
                 WaitFor(() => f.LabelUSBStatus.Text == "Connected - 1" && f.ResetSource.Text == "Software");
                 Assert.Equal("1", f.dataGridViewCoreAStatus.Rows[0].Cells[1].Value.ToString().Split(' ').Last());
+                Assert.Contains("Core A Reset (1) - 00:00:0", f.SystemLog.Text);
             });
         }
 

@@ -45,6 +45,19 @@ namespace GUI.Tests
         }
 
         [Fact]
+        public void DecodeEdidColoursTheLabelsOfItsOwnTable()
+        {
+            Run(() =>
+            {
+                Form1 f = Start();
+                TheUnit.Edid[1][127] ^= 0x01;
+                WaitFor(() => f.Checksum1.Text == "FAIL");
+                Assert.Equal(System.Drawing.Color.Red, f.Checksum1.ForeColor);
+                Assert.Equal(new[] { "PASS", "Black" }, new[] { f.Checksum.Text, f.Checksum.ForeColor.Name });
+            });
+        }
+
+        [Fact]
         public void DecodeEdidReadsTheInput()
         {
             Run(() =>
@@ -90,12 +103,13 @@ namespace GUI.Tests
             Run(() =>
             {
                 Form1 f = Start();
+                string product = Get<string>(f, "PRODUCT_NAME");
                 string path = TempFile(".cfg");
-                File.WriteAllLines(path, new[] { "GEM-XX", "V2.3" }.Concat(Enumerable.Repeat("00", 316)));
+                File.WriteAllLines(path, new[] { product + "X", "V2.3" }.Concat(Enumerable.Repeat("00", 316)));
                 Answer(ChooseFile(path, "Open"), Press("OK"));
                 Call(f, "ToolBarOpenButton_Click");
-                Assert.Equal("Invalid Product String - Expected GEM-EX", f.LabelUSBError.Text);
-                File.WriteAllLines(path, new[] { "GEM-EX", "V2.3" }.Concat(Enumerable.Repeat("00", 300)));
+                Assert.Equal("Invalid Product String - Expected " + product, f.LabelUSBError.Text);
+                File.WriteAllLines(path, new[] { product, "V2.3" }.Concat(Enumerable.Repeat("00", 300)));
                 Answer(ChooseFile(path, "Open"), Press("OK"));
                 Call(f, "ToolBarOpenButton_Click");
                 Assert.Equal("Insufficient Data", f.LabelUSBError.Text);

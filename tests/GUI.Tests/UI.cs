@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using UnitStandIn;
@@ -60,26 +59,8 @@ namespace GUI.Tests
             USBClass.USBGetSuccess = USBClass.FormUpdating = false;
             Form1 form = new Form1(args.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
             form.Show();
-            MakeActive(form);
             WaitFor(() => form.LabelUSBStatus.Text == "Connected - " + units && USBClass.USBGetSuccess);
             return form;
-        }
-
-        [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11")] static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
-        [DllImport("libX11")] static extern IntPtr XDefaultRootWindow(IntPtr display);
-        [DllImport("libX11")] static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int count);
-        [DllImport("libX11")] static extern int XFlush(IntPtr display);
-
-        // The program reads Form.ActiveForm when a dialog has closed; with no window manager on
-        // Xvfb nothing is active, so the root window's _NET_ACTIVE_WINDOW names the main form,
-        // as a window manager would keep it.
-        static void MakeActive(Form form)
-        {
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
-            IntPtr window = form.Handle;
-            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
-            XFlush(display);
         }
 
         public static Unit TheUnit => Units.All[0];
@@ -123,7 +104,7 @@ namespace GUI.Tests
                 if (act != null)
                 {
                     Answers.Dequeue();
-                    act();
+                    form.BeginInvoke(act);
                     return;
                 }
             }
@@ -167,10 +148,10 @@ namespace GUI.Tests
             };
         }
 
-        // Reads the dialog's labels into `texts`, then presses its button.
-        public static Func<Form, Action> Read<T>(List<string> texts, string text) where T : Form
+        // Reads the dialog's labels into `texts`, then presses its button, once `ready` holds.
+        public static Func<Form, Action> Read<T>(List<string> texts, string text, Func<bool> ready = null) where T : Form
         {
-            return form => !(form is T) ? null : (Action)(() =>
+            return form => !(form is T) || (ready != null && !ready()) ? null : (Action)(() =>
             {
                 texts.AddRange(All(form).OfType<Label>().Select(l => l.Text));
                 Button(form, text).PerformClick();
