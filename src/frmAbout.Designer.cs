@@ -123,7 +123,7 @@ namespace GUI
             this.MinimizeBox = false;
             this.Name = "frmAbout";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "About GEM-EX";
+            this.Text = "About";
             this.ResumeLayout(false);
             this.PerformLayout();
 
