@@ -231,7 +231,7 @@ namespace GUI
 				{
 					if (FileSelect.FileName.ToLower().EndsWith("xml"))
 					{
-						XmlTextReader SystemFile = new XmlTextReader(FileSelect.FileName);
+						using XmlTextReader SystemFile = new XmlTextReader(FileSelect.FileName);
 						SystemFile.XmlResolver = null;
 						int EDID_index = 0;
 						while (SystemFile.Read())
@@ -813,6 +813,7 @@ namespace GUI
 			StringBuilder sb_manuf = new StringBuilder(261);
 			for (uint i = 1; i <= USBClass.USBDevicesAttached; i++)
 			{
+				sb_manuf.Clear();
 				// The HID library index is 0-based. The product ID depends on the mode: 8C3D in
 				// normal mode (1), 344B in bootloader mode.
 				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (USBClass.USBDeviceMode == 1 ? Convert.ToUInt16("8C3D", 16) : Convert.ToUInt16("344B", 16)), 6, sb_manuf, 260)) != 0)
@@ -844,12 +845,18 @@ namespace GUI
 			// FormUpdating suppresses the button handlers below while the selection change
 			// rewrites controls, so programmatic updates send no commands.
 			USBClass.FormUpdating = true;
+			try
+			{
 #pragma warning disable CA1416 // Validate platform compatibility
-			SerialNumber.Text = (GetSerialNumber((uint)(DevSelector.SelectedIndex + 1)).ToString());
+				SerialNumber.Text = (GetSerialNumber((uint)(DevSelector.SelectedIndex + 1)).ToString());
 #pragma warning restore CA1416 // Validate platform compatibility
-			LabelUSBStatus.Text = "Connected - " + USBClass.USBDevicesAttached.ToString();
-			LabelUSBError.BackColor = System.Drawing.SystemColors.Control;
-			USBClass.FormUpdating = false;
+				LabelUSBStatus.Text = "Connected - " + USBClass.USBDevicesAttached.ToString();
+				LabelUSBError.BackColor = System.Drawing.SystemColors.Control;
+			}
+			finally
+			{
+				USBClass.FormUpdating = false;
+			}
 		}
 
 

@@ -144,8 +144,14 @@ namespace GUI
                         // FormUpdating stops the handlers above from sending while the serial
                         // number is filled in.
                         USBClass.FormUpdating = true;
-                        SerialNumber.Text = GetSerialNumber(USBClass.SelectedUSBDevice).ToString();
-                        USBClass.FormUpdating = false;
+                        try
+                        {
+                            SerialNumber.Text = GetSerialNumber(USBClass.SelectedUSBDevice).ToString();
+                        }
+                        finally
+                        {
+                            USBClass.FormUpdating = false;
+                        }
                         LabelUSBStatus.Text = "Connected - " + USBClass.USBDevicesAttached;
                         LabelUSBError.BackColor = SystemColors.Control;
                     }
@@ -300,7 +306,7 @@ namespace GUI
 
             if (!fullEDID)
             {
-                EDIDData.Model = EDIDData.Checksum = EDIDData.HeaderPF = EDIDData.MFGName = EDIDData.Interface = EDIDData.LabelInterface = EDIDData.MFGWeek = EDIDData.LabelColorDepth = EDIDData.MFGYear = EDIDData.ColorDepth = EDIDData.SN = EDIDData.LabelSize = EDIDData.ImageSize = EDIDData.LabelGamma = EDIDData.EDIDVersion = "";
+                EDIDData.Model = EDIDData.Checksum = EDIDData.HeaderPF = EDIDData.MFGName = EDIDData.Interface = EDIDData.LabelInterface = EDIDData.MFGWeek = EDIDData.LabelColorDepth = EDIDData.MFGYear = EDIDData.ColorDepth = EDIDData.SN = EDIDData.LabelSize = EDIDData.ImageSize = EDIDData.LabelGamma = EDIDData.EDIDVersion = EDIDData.labelMonitorName = "";
                 return;
             }
 

@@ -636,7 +636,7 @@ namespace GUI
             const int fileSize = 0x13C;// Known file size of 60 + 256 bytes
             byte[] fileBuffer = new byte[fileSize];
 
-            SaveFileDialog SaveDialog = new SaveFileDialog();
+            using SaveFileDialog SaveDialog = new SaveFileDialog();
 
             SaveDialog.Filter = "cfg files (*.cfg)|*.cfg|All files (*.*)|*.*";
             SaveDialog.FilterIndex = 1;

@@ -167,6 +167,7 @@ namespace GUI
                         }
                         catch
                         {
+                            ValidDownload = false;
                         }
                         finally
                         {
@@ -201,6 +202,7 @@ namespace GUI
                         }
                         catch
                         {
+                            ValidDownload = false;
                         }
                         finally
                         {
@@ -432,9 +434,10 @@ namespace GUI
                 Console.WriteLine("Page = {0} - Offset into Page = {1} - Chunk Size = {2}", page, (page << 8) + (counter * CHUNK), ((counter != 4) ? CHUNK : LAST));
 
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                // success is overwritten on every chunk, so only the reply to the fifth chunk
-                // decides what this method returns.
+                // A chunk that is not acknowledged fails the whole page.
                 success = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x07, 0x08); //Try to get the Data Packet confirmation of the data packet
+                if (!success)
+                    return false;
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
@@ -464,6 +467,7 @@ namespace GUI
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                return false;
             }
 
             return true;

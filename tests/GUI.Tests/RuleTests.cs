@@ -209,6 +209,78 @@ namespace GUI.Tests
         }
 
         [Fact]
+        public void FirmwareUploadThatThrowsDoesNotRebootTheUnit()
+        {
+            Run(() =>
+            {
+                Form1 f = Start();
+                string path = TempFile(".hex");
+                File.WriteAllText(path, JobTests.HexFile((12 * 512, Encoding.ASCII.GetBytes("APPLICATION CODE")), (122 * 512 + 508, new byte[] { 0x84, 0x23, 0x8C, 0x3D })));
+                // The unit's flash ends inside the signature page, so erasing that page throws.
+                TheUnit.Flash = new byte[122 * 512 + 510];
+                DateTime done = DateTime.MaxValue;
+                bool inBootloader = false;
+                // Once the upload ends, the unit is looked at 1.5 s later, with the dialog still open.
+                Func<bool> later = () =>
+                {
+                    done = done == DateTime.MaxValue ? DateTime.Now : done;
+                    inBootloader = TheUnit.IsListed(Units.BOOT_PID);
+                    return DateTime.Now > done.AddSeconds(1.5);
+                };
+                Answer(Press("Yes"), ChooseFile(path, "Open"), Press("Update Firmware", () => USBClass.USBGetSuccess), Press("Close", later));
+                f.firmwareUpdateToolStripMenuItem.PerformClick();
+                Assert.True(inBootloader);
+            });
+        }
+
+        // Runs the E2P update to its end and returns the upgrade dialog's texts.
+        static List<string> E2PUpdate(Form1 f, string path)
+        {
+            List<string> texts = new List<string>();
+            Answer(Press("Yes"), ChooseFile(path, "Open"), Press("Update E2Prom", () => USBClass.USBGetSuccess), Read<frmUpgrade>(texts, "Close"));
+            f.E2PUpdateToolStripMenuItem.PerformClick();
+            return texts;
+        }
+
+        [Fact]
+        public void E2PUpdateFailsWhenAChunkIsLostOrTheSendThrows()
+        {
+            Run(() =>
+            {
+                byte[] image = Enumerable.Range(0, 1024).Select(i => (byte)(i * 7)).ToArray();
+                string path = TempFile(".bin");
+                File.WriteAllBytes(path, image);
+                // The unit drops off while the second chunk of page 0 is sent, then answers the rest.
+                Form1 f = Start();
+                int step = 0;
+                using (Timer drop = new Timer { Interval = 1 })
+                {
+                    drop.Tick += (s, e) =>
+                    {
+                        if (step == 0 && TheUnit.E2P[57] == image[57])
+                        {
+                            TheUnit.Pid = 0;
+                            step = 1;
+                        }
+                        else if (step == 1 && f.LabelUSBError.Text != "")
+                        {
+                            TheUnit.Pid = Units.BOOT_PID;
+                            step = 2;
+                        }
+                    };
+                    drop.Start();
+                    Assert.Contains("Binary Upload Failed", E2PUpdate(f, path));
+                }
+                Assert.Equal(2, step);
+                f.Close();
+                // The unit's E2PROM takes page 0 only, so the send of page 1 throws.
+                f = Start();
+                TheUnit.E2P = new byte[256];
+                Assert.Contains("Binary Upload Failed", E2PUpdate(f, path));
+            });
+        }
+
+        [Fact]
         public void DeviceNameStopsAtEightCharacters()
         {
             Run(() =>

@@ -151,7 +151,7 @@ namespace GUI.Tests
         // Reads the dialog's labels into `texts`, then presses its button, once `ready` holds.
         public static Func<Form, Action> Read<T>(List<string> texts, string text, Func<bool> ready = null) where T : Form
         {
-            return form => !(form is T) || (ready != null && !ready()) ? null : (Action)(() =>
+            return form => !(form is T) || (ready != null && !ready()) || Button(form, text) == null ? null : (Action)(() =>
             {
                 texts.AddRange(All(form).OfType<Label>().Select(l => l.Text));
                 Button(form, text).PerformClick();
