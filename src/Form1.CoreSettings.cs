@@ -529,13 +529,13 @@ using System;
         // byte 2 carries the new state: 1 for locked, 0 for unlocked.
         if (this.USBPairLockPB.ImageIndex != (int)PBSTATES.PBGREENON)
         {
-          this.USBPairLockPB.ImageIndex = 1;
+          this.USBPairLockPB.ImageIndex = (int)PBSTATES.PBGREENON;
           this.USBPairLockPB.Checked = true;
           USBClass.OutputReport03[2] = 1;
         }
         else
         {
-          this.USBPairLockPB.ImageIndex = 0;
+          this.USBPairLockPB.ImageIndex = (int)PBSTATES.PBOFF;
           this.USBPairLockPB.Checked = false;
           USBClass.OutputReport03[2] = 0;
         }

@@ -93,7 +93,7 @@ namespace GUI
 						{
 							throw (new ArgumentOutOfRangeException("Insufficient Data"));
 						}
-						for (int i = 0; i < 8; i++)
+						for (int i = 0; i < MAXDEVNAMELENGTH; i++)
 						{
 							// Bytes 8 to 15 are overwritten with the first 8 characters of
 							// DeviceName, whatever the file held. A shorter DeviceName throws and
@@ -799,7 +799,7 @@ namespace GUI
 			timer1.Enabled = true;
 
 			LabelUSBStatus.Text = "Scanning for Hardware...";
-			LabelTITLE.Text = "GEM-EX";
+			LabelTITLE.Text = PRODUCT_NAME;
 			
 
 		}
@@ -920,7 +920,7 @@ namespace GUI
 			if (USBClass.FormUpdating == false)
 			{
 				Debug("Hot Plug Selected" + '\n');
-				SrcHPDPB.ImageIndex = 0;
+				SrcHPDPB.ImageIndex = (int)PBSTATES.PBOFF;
 				// Command 6 is sent on every click. Only the button image is set locally.
 				USBClass.OutputReport03[1] = 6;
 				USBClass.USBSendReport(USBClass.SelectedUSBDevice);
@@ -946,11 +946,11 @@ namespace GUI
 					// cancel is always true, so this case matches exactly when the button was
 					// unchecked. The click flips the checked state and image.
 					case false when cancel:
-						USBPairPB.ImageIndex = 1;
+						USBPairPB.ImageIndex = (int)PBSTATES.PBGREENON;
 						USBPairPB.Checked = true;
 						break;
 					default:
-						USBPairPB.ImageIndex = 0;
+						USBPairPB.ImageIndex = (int)PBSTATES.PBOFF;
 						USBPairPB.Checked = false;
 						break;
 				}

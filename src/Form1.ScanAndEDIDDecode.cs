@@ -594,86 +594,86 @@ namespace GUI
                 case 0:
                     if (ByteArrayCompare(thisEDID, FHDEDID))
                     {
-                        radioButtonFHD.ImageIndex = 1;
-                        radioButtonQHD.ImageIndex = 0;
-                        radioButtonWQXGA.ImageIndex = 0;
-                        radioButtonUHD.ImageIndex = 0;
-                        radioButtonCustom.ImageIndex = 0;
+                        radioButtonFHD.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonQHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else if (ByteArrayCompare(thisEDID, QHDEDID))
                     {
-                        radioButtonFHD.ImageIndex = 0;
-                        radioButtonQHD.ImageIndex = 1;
-                        radioButtonWQXGA.ImageIndex = 0;
-                        radioButtonUHD.ImageIndex = 0;
-                        radioButtonCustom.ImageIndex = 0;
+                        radioButtonFHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonWQXGA.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else if (ByteArrayCompare(thisEDID, UHDEDID))
                     {
-                        radioButtonFHD.ImageIndex = 0;
-                        radioButtonQHD.ImageIndex = 0;
-                        radioButtonWQXGA.ImageIndex = 0;
-                        radioButtonUHD.ImageIndex = 1;
-                        radioButtonCustom.ImageIndex = 0;
+                        radioButtonFHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonCustom.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else if (ByteArrayCompare(thisEDID, WQXGAEDID))
                     {
-                        radioButtonFHD.ImageIndex = 0;
-                        radioButtonQHD.ImageIndex = 0;
-                        radioButtonWQXGA.ImageIndex = 1;
-                        radioButtonUHD.ImageIndex = 0;
-                        radioButtonCustom.ImageIndex = 0;
+                        radioButtonFHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonUHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else
                     {
-                        radioButtonFHD.ImageIndex = 0;
-                        radioButtonQHD.ImageIndex = 0;
-                        radioButtonWQXGA.ImageIndex = 0;
-                        radioButtonUHD.ImageIndex = 0;
-                        radioButtonCustom.ImageIndex = 1;
+                        radioButtonFHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom.ImageIndex = (int)PBSTATES.PBGREENON;
 
                     }
                     break;
                 case 1:
                     if (ByteArrayCompare(thisEDID, FHDEDID))
                     {
-                        radioButtonFHD1.ImageIndex = 1;
-                        radioButtonQHD1.ImageIndex = 0;
-                        radioButtonWQXGA1.ImageIndex = 0;
-                        radioButtonUHD1.ImageIndex = 0;
-                        radioButtonCustom1.ImageIndex = 0;
+                        radioButtonFHD1.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonQHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom1.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else if (ByteArrayCompare(thisEDID, QHDEDID))
                     {
-                        radioButtonFHD1.ImageIndex = 0;
-                        radioButtonQHD1.ImageIndex = 1;
-                        radioButtonWQXGA1.ImageIndex = 0;
-                        radioButtonUHD1.ImageIndex = 0;
-                        radioButtonCustom1.ImageIndex = 0;
+                        radioButtonFHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD1.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonWQXGA1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom1.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else if (ByteArrayCompare(thisEDID, UHDEDID))
                     {
-                        radioButtonFHD1.ImageIndex = 0;
-                        radioButtonQHD1.ImageIndex = 0;
-                        radioButtonWQXGA1.ImageIndex = 0;
-                        radioButtonUHD1.ImageIndex = 1;
-                        radioButtonCustom1.ImageIndex = 0;
+                        radioButtonFHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD1.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonCustom1.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else if (ByteArrayCompare(thisEDID, WQXGAEDID))
                     {
-                        radioButtonFHD1.ImageIndex = 0;
-                        radioButtonQHD1.ImageIndex = 0;
-                        radioButtonWQXGA1.ImageIndex = 1;
-                        radioButtonUHD1.ImageIndex = 0;
-                        radioButtonCustom1.ImageIndex = 0;
+                        radioButtonFHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA1.ImageIndex = (int)PBSTATES.PBGREENON;
+                        radioButtonUHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom1.ImageIndex = (int)PBSTATES.PBOFF;
                     }
                     else
                     {
-                        radioButtonFHD1.ImageIndex = 0;
-                        radioButtonQHD1.ImageIndex = 0;
-                        radioButtonWQXGA1.ImageIndex = 0;
-                        radioButtonUHD1.ImageIndex = 0;
-                        radioButtonCustom1.ImageIndex = 1;
+                        radioButtonFHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonQHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonWQXGA1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonUHD1.ImageIndex = (int)PBSTATES.PBOFF;
+                        radioButtonCustom1.ImageIndex = (int)PBSTATES.PBGREENON;
                     }
                     break;
             }

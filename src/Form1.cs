@@ -334,7 +334,7 @@ namespace GUI
         {
             // 0x08 is Backspace, so a full field can still be shortened. Text pasted in is not
             // checked by this handler.
-            if ((DeviceName.Text.Length >= 8) && (e.KeyChar != 0x08))
+            if ((DeviceName.Text.Length >= MAXDEVNAMELENGTH) && (e.KeyChar != 0x08))
             {
                 e.Handled = true;
                 DeviceName.BackColor = System.Drawing.Color.Red;
@@ -438,7 +438,7 @@ namespace GUI
         {
             // Capacity 8 matches the device name length. The StringBuilder still grows if the
             // report holds more.
-            StringBuilder pDeviceString = new StringBuilder(8);
+            StringBuilder pDeviceString = new StringBuilder(MAXDEVNAMELENGTH);
             Debug("GetDeviceString - ");
             // The device is opened, read once with 1 s timeouts and closed again, so it is not
             // left open between calls.
@@ -449,7 +449,7 @@ namespace GUI
                 USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 63u));
                 SLAB_HID_DEVICE.Hid.Close();
 
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < MAXDEVNAMELENGTH; i++)
                 {
                     // The name occupies the 8 bytes starting at offset 9 of input report 1. If the
                     // open fails, the report is not read and the result becomes "Unknown".
