@@ -20,7 +20,7 @@ using System;
       checkedListBoxCoreAUSBPolicy.Tag = 1;
 
       //generate positive feature function (lower checkbox)
-      if (checkedListBoxCoreAUSBPolicy.GetItemCheckState(checkedListBoxCoreAUSBPolicy.SelectedIndex).ToString() != "Checked")
+      if (checkedListBoxCoreAUSBPolicy.GetItemCheckState(checkedListBoxCoreAUSBPolicy.SelectedIndex) != CheckState.Checked)
       {
         // The list is split into two halves, and index i in the upper half pairs with i + Count/2
         // in the lower half. With 8 items, Count/2 is 4, so index 5 pairs with index 1. With an
@@ -81,7 +81,7 @@ using System;
       checkedListBoxCoreBUSBPolicy.Tag = 1;
 
       //generate positive feature function (lower checkbox)
-      if (checkedListBoxCoreBUSBPolicy.GetItemCheckState(checkedListBoxCoreBUSBPolicy.SelectedIndex).ToString() != "Checked")
+      if (checkedListBoxCoreBUSBPolicy.GetItemCheckState(checkedListBoxCoreBUSBPolicy.SelectedIndex) != CheckState.Checked)
       {
         if (checkedListBoxCoreBUSBPolicy.SelectedIndex > checkedListBoxCoreBUSBPolicy.Items.Count/2 - 1)
         {

@@ -55,13 +55,11 @@ namespace GUI
 									Version = Input_line;
 									break;
 								case 2:
-									// The stored byte never comes from the file. The expression
-									// reduces to InputReport01[1], because OR with 0 and OR with
-									// its own low nibble change nothing. Both branches therefore
-									// write the device's reported value into this slot.
-									if (Convert.ToInt32(Input_line, 16) != (USBClass.InputReport01[1] | 0x00 | (USBClass.InputReport01[1] & 0x0F)))
+									// The stored byte never comes from the file: both branches
+									// write the device's reported firmware version into this slot.
+									if (Convert.ToInt32(Input_line, 16) != USBClass.InputReport01[1])
 									{
-										TempConfigData[DataIndex] = (byte)(USBClass.InputReport01[1] | 0x00 | (USBClass.InputReport01[1] & 0x0F));
+										TempConfigData[DataIndex] = USBClass.InputReport01[1];
 									}
 									else
 									{
@@ -112,8 +110,8 @@ namespace GUI
 						Application.DoEvents();
 						System.Threading.Thread.Sleep(250);
 						//Send The data Fill 32bytes at a time
-						USBClass.OutputReport03[1] = Convert.ToByte(30);
-						USBClass.OutputReport03[2] = Convert.ToByte(CFGDATASIZE);
+						USBClass.OutputReport03[1] = 30;
+						USBClass.OutputReport03[2] = CFGDATASIZE;
 						for (DataIndex = 0; DataIndex < CFGDATASIZE; DataIndex++)
 						{
 							USBClass.OutputReport03[DataIndex + 3] = TempConfigData[DataIndex];
@@ -133,9 +131,9 @@ namespace GUI
 							// Command 3 writes one 32-byte block. Byte 2 is the block offset (0,
 							// 32 ... 224), byte 4 is table A (0) and the data starts at byte 5, so
 							// 8 blocks make 256 bytes.
-							USBClass.OutputReport03[1] = Convert.ToByte(3);
-							USBClass.OutputReport03[2] = Convert.ToByte(blockoffset);
-							USBClass.OutputReport03[3] = Convert.ToByte(32);
+							USBClass.OutputReport03[1] = 3;
+							USBClass.OutputReport03[2] = (byte)blockoffset;
+							USBClass.OutputReport03[3] = 32;
 							USBClass.OutputReport03[4] = 0;
 							for (int i = 0; i < 32; i++)
 							{
@@ -146,7 +144,7 @@ namespace GUI
 						}
 						// Command 5 follows the last block and is answered before the reboot
 						// command goes out.
-						USBClass.OutputReport03[1] = Convert.ToByte(5);
+						USBClass.OutputReport03[1] = 5;
 						WaitMessage.Text = "Writing EDID Data...";
 						Application.DoEvents();
 						USBClass.USBSendReport(USBClass.SelectedUSBDevice);
@@ -154,7 +152,7 @@ namespace GUI
 						System.Threading.Thread.Sleep(250);
 						WaitMessage.Text = "Rebooting...";
 						Application.DoEvents();
-						USBClass.OutputReport03[1] = Convert.ToByte(129);
+						USBClass.OutputReport03[1] = 129;
 						USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 						// Zeroing the found count and setting mode 1 makes the next device scan
 						// treat the unit as newly attached after it reboots.
@@ -167,15 +165,15 @@ namespace GUI
 				catch (DataException eD)
 				{
 					LabelUSBError.BackColor = System.Drawing.Color.Red;
-					LabelUSBError.Text = eD.Message.ToString();
-					System.Windows.Forms.MessageBox.Show(eD.Message.ToString(), eD.Message.ToString(),
+					LabelUSBError.Text = eD.Message;
+					System.Windows.Forms.MessageBox.Show(eD.Message, eD.Message,
 						MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 				}
 				catch (FormatException eF)
 				{
 					LabelUSBError.BackColor = System.Drawing.Color.Red;
-					LabelUSBError.Text = eF.Message.ToString();
-					System.Windows.Forms.MessageBox.Show(eF.Message.ToString(), eF.Message.ToString(),
+					LabelUSBError.Text = eF.Message;
+					System.Windows.Forms.MessageBox.Show(eF.Message, eF.Message,
 						MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 				}
 				catch (ArgumentOutOfRangeException eAO)
@@ -236,8 +234,7 @@ namespace GUI
 						int EDID_index = 0;
 						while (SystemFile.Read())
 						{
-							XmlNodeType nType = SystemFile.NodeType;
-							switch (nType)
+							switch (SystemFile.NodeType)
 							{
 								case XmlNodeType.Text:
 									// Each text node must be exactly 256 hex characters, which is
@@ -283,12 +280,12 @@ namespace GUI
 
 						for (short blockoffset = 0; blockoffset < 256; blockoffset += 32)
 						{
-							USBClass.OutputReport03[1] = Convert.ToByte(3);
-							USBClass.OutputReport03[2] = Convert.ToByte(blockoffset);
-							USBClass.OutputReport03[3] = Convert.ToByte(32);
+							USBClass.OutputReport03[1] = 3;
+							USBClass.OutputReport03[2] = (byte)blockoffset;
+							USBClass.OutputReport03[3] = 32;
 							// As in the config load, the table selector goes in byte 4 (1 for B,
 							// 0 for A) and the data at byte 5.
-							USBClass.OutputReport03[4] = Convert.ToByte((Core_B == true ? 1 : 0));
+							USBClass.OutputReport03[4] = (byte)(Core_B ? 1 : 0);
 							for (int i = 0; i < 32; i++)
 							{
 								USBClass.OutputReport03[i + 5] = EDID[i + blockoffset];
@@ -296,7 +293,7 @@ namespace GUI
 							USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 							System.Threading.Thread.Sleep(500);
 						}
-						USBClass.OutputReport03[1] = Convert.ToByte(5);
+						USBClass.OutputReport03[1] = 5;
 						USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 						OneMoment.Hide();
 					}
@@ -305,12 +302,12 @@ namespace GUI
 				catch (DataException eD)
 				{
 					LabelUSBError.BackColor = System.Drawing.Color.Red;
-					LabelUSBError.Text = eD.Message.ToString();
+					LabelUSBError.Text = eD.Message;
 				}
 				catch (FormatException eF)
 				{
 					LabelUSBError.BackColor = System.Drawing.Color.Red;
-					LabelUSBError.Text = eF.Message.ToString();
+					LabelUSBError.Text = eF.Message;
 				}
 				catch (ArgumentOutOfRangeException eAO)
 				{
@@ -329,7 +326,6 @@ namespace GUI
 		}
 		private void ExportEDIDButton_Click(object sender, System.EventArgs e)
 		{
-			bool cancel = true;
 			bool Core_B = false;
 			if (sender is RadioButton)
 			{
@@ -362,9 +358,7 @@ namespace GUI
 						{
 							k++;
 						}
-						// cancel is always true here, so this branch is taken exactly when table B
-						// was chosen.
-						if (Core_B == cancel)
+						if (Core_B)
 						{
 							// Cells must hold hex text. An empty cell has a null Value, and the
 							// resulting exception falls to the general catch.
@@ -384,12 +378,12 @@ namespace GUI
 				catch (DataException eD)
 				{
 					LabelUSBError.BackColor = System.Drawing.Color.Red;
-					LabelUSBError.Text = eD.Message.ToString();
+					LabelUSBError.Text = eD.Message;
 				}
 				catch (FormatException eF)
 				{
 					LabelUSBError.BackColor = System.Drawing.Color.Red;
-					LabelUSBError.Text = eF.Message.ToString();
+					LabelUSBError.Text = eF.Message;
 				}
 				catch (ArgumentOutOfRangeException eAO)
 				{
@@ -548,19 +542,9 @@ namespace GUI
 										USBClass.Current_FW_HB = (USBClass.InputReport01[6] / 16); //firmware version
 										USBClass.Current_FW_LB = (USBClass.InputReport01[6] & 0x0F); //firmware version
 										WaitMessage.Text = "";
-										frmUpgrade Upgrade = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] / 16).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + Serial_Number, "Firmware");
-										try
+										using (frmUpgrade Upgrade = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] / 16).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + Serial_Number, "Firmware"))
 										{
 											Upgrade.ShowDialog();
-										}
-										finally
-										{
-											// Check if Upgrader was destroyed...
-											if (Upgrade != null)
-											{
-												// Destroy FormUpgrade properly...
-												((IDisposable)Upgrade).Dispose();
-											}
 										}
 									}
 									WaitMessage.Visible = false;
@@ -582,12 +566,12 @@ namespace GUI
 					catch (DataException eD)
 					{
 						LabelUSBError.BackColor = System.Drawing.Color.Red;
-						LabelUSBError.Text = eD.Message.ToString();
+						LabelUSBError.Text = eD.Message;
 					}
 					catch (FormatException eF)
 					{
 						LabelUSBError.BackColor = System.Drawing.Color.Red;
-						LabelUSBError.Text = eF.Message.ToString();
+						LabelUSBError.Text = eF.Message;
 					}
 					catch (ArgumentOutOfRangeException eAO)
 					{
@@ -606,7 +590,7 @@ namespace GUI
 			// the normal 8C3D device to return.
 			if (USBClass.USBDeviceMode == 0)
 			{
-				USBClass.OutputReport03[1] = Convert.ToByte(5);
+				USBClass.OutputReport03[1] = 5;
 				USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 				USBClass.LastUSBDevicesFound = 0;
 				USBClass.USBDeviceMode = 1;
@@ -638,7 +622,7 @@ namespace GUI
 		{
 			//if process already running
 			int numberOfRuns;
-			string fileName = Path.GetFileNameWithoutExtension(Process.GetCurrentProcess().MainModule.ModuleName.ToString());
+			string fileName = Path.GetFileNameWithoutExtension(Process.GetCurrentProcess().MainModule.ModuleName);
 			Process[] procColl = Process.GetProcessesByName(fileName);
 			numberOfRuns = procColl.Length;
 		}
@@ -816,22 +800,20 @@ namespace GUI
 				sb_manuf.Clear();
 				// The HID library index is 0-based. The product ID depends on the mode: 8C3D in
 				// normal mode (1), 344B in bootloader mode.
-				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (USBClass.USBDeviceMode == 1 ? Convert.ToUInt16("8C3D", 16) : Convert.ToUInt16("344B", 16)), 6, sb_manuf, 260)) != 0)
+				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 6, sb_manuf, 260)) != 0)
 					sb_manuf.Append("Unknown");
-				{
-					sb_manuf.Replace("\t", "");
-					sb_manuf.Replace("\n", "");
-					sb_manuf.Replace("\r", "");
+				sb_manuf.Replace("\t", "");
+				sb_manuf.Replace("\n", "");
+				sb_manuf.Replace("\r", "");
 
-					// Check of serial number is blank
-					if (sb_manuf.Length == 0)
-						sb_manuf.Append("Unknown");
+				// Check of serial number is blank
+				if (sb_manuf.Length == 0)
+					sb_manuf.Append("Unknown");
 
-					sb_serial = GetDeviceString(i);
-					// Each entry shows manufacturer, serial and a two-digit 1-based number. For
-					// example, unit 3 shows "#03".
-					DevSelector.Items.Add(sb_manuf + " - " + sb_serial + " - #" + i.ToString("00"));
-				}
+				sb_serial = GetDeviceString(i);
+				// Each entry shows manufacturer, serial and a two-digit 1-based number. For
+				// example, unit 3 shows "#03".
+				DevSelector.Items.Add(sb_manuf + " - " + sb_serial + " - #" + i.ToString("00"));
 			}
 		}
 		private void DevSelector_SelectedIndexChanged(object sender, EventArgs e)
@@ -933,7 +915,6 @@ namespace GUI
 		{
 
 
-			bool cancel = true;
 #pragma warning disable CA1416 // Validate platform compatibility
 			if (!(USBClass.USBGetSuccess)) return;
 			if (USBClass.FormUpdating == false)
@@ -941,18 +922,16 @@ namespace GUI
 				Debug("USB Pair ButtonSelected" + '\n');
 
 
-				switch (USBPairPB.Checked)
+				// The click flips the checked state and image.
+				if (!USBPairPB.Checked)
 				{
-					// cancel is always true, so this case matches exactly when the button was
-					// unchecked. The click flips the checked state and image.
-					case false when cancel:
-						USBPairPB.ImageIndex = (int)PBSTATES.PBGREENON;
-						USBPairPB.Checked = true;
-						break;
-					default:
-						USBPairPB.ImageIndex = (int)PBSTATES.PBOFF;
-						USBPairPB.Checked = false;
-						break;
+					USBPairPB.ImageIndex = (int)PBSTATES.PBGREENON;
+					USBPairPB.Checked = true;
+				}
+				else
+				{
+					USBPairPB.ImageIndex = (int)PBSTATES.PBOFF;
+					USBPairPB.Checked = false;
 				}
 				// Command 27 is sent for both states. The local Checked value is not included in
 				// the report.

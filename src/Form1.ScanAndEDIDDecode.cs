@@ -422,90 +422,87 @@ namespace GUI
             // Bit 7 of byte 20 selects a digital input, otherwise the input is analog.
             if ((thisEDID[20] & 0x80) != 0)
             {
-                if (((thisEDID[20] & 0x80) != 0) == true)
-                {
-                    EDIDData.LabelInterface = "Digital";
+                EDIDData.LabelInterface = "Digital";
 
-                    int DigitalByte;
-                    if (EDIDType == 14)
+                int DigitalByte;
+                if (EDIDType == 14)
+                {
+                    DigitalByte = 0;
+                    EDIDData.LabelColorDepth = "Depth";
+                    // For 1.4, bits 6-4 give colour depth. 0 means undefined and 7 is
+                    // reserved. Code n maps to (n>>3 applied to the masked value)+4, so 0x10
+                    // gives 6 and 0x30 gives 10.
+                    if ((thisEDID[20] & 0x70) == 0)
                     {
-                        DigitalByte = 0;
-                        EDIDData.LabelColorDepth = "Depth";
-                        // For 1.4, bits 6-4 give colour depth. 0 means undefined and 7 is
-                        // reserved. Code n maps to (n>>3 applied to the masked value)+4, so 0x10
-                        // gives 6 and 0x30 gives 10.
-                        if ((thisEDID[20] & 0x70) == 0)
-                        {
-                            EDIDData.ColorDepth = "?";
-                        }
-                        else if ((thisEDID[20] & 0x70) == 0x70)
-                        {
+                        EDIDData.ColorDepth = "?";
+                    }
+                    else if ((thisEDID[20] & 0x70) == 0x70)
+                    {
+                        extensionByte = 1;
+                    }
+                    else
+                    {
+                        EDIDData.ColorDepth = (((thisEDID[20] & 0x70) >> 3) + 4).ToString("D");
+                    }
+                    switch ((thisEDID[20] & 0x0F))
+                    {
+                        case 0x00:
+                            EDIDData.Interface = "?";
+                            break;
+
+                        case 0x01:
+                            EDIDData.Interface = "DVI";
+                            break;
+
+                        case 0x02:
+                            EDIDData.Interface = "HDMI-a";
+                            break;
+
+                        case 0x03:
+                            EDIDData.Interface = "HDMI-b";
+                            break;
+
+                        case 0x04:
+                            EDIDData.Interface = "MDDI";
+                            break;
+
+                        case 0x05:
+                            EDIDData.Interface = "DPort";
+                            break;
+
+                        default:
+                            // Interface codes above 5 are marked through extensionByte, in the
+                            // same way as a reserved depth code.
                             extensionByte = 1;
+                            break;
+                    }
+                }
+                else
+                {
+                    EDIDData.LabelColorDepth = "";
+                    EDIDData.ColorDepth = "";
+                    if (EDIDType >= 12)
+                    {
+                        DigitalByte = 126;
+                        if ((thisEDID[20] & 0x01) == 1)
+                        {
+                            EDIDData.Interface = "DFP 1.x";
                         }
                         else
                         {
-                            EDIDData.ColorDepth = (((thisEDID[20] & 0x70) >> 3) + 4).ToString("D");
-                        }
-                        switch ((thisEDID[20] & 0x0F))
-                        {
-                            case 0x00:
-                                EDIDData.Interface = "?";
-                                break;
-
-                            case 0x01:
-                                EDIDData.Interface = "DVI";
-                                break;
-
-                            case 0x02:
-                                EDIDData.Interface = "HDMI-a";
-                                break;
-
-                            case 0x03:
-                                EDIDData.Interface = "HDMI-b";
-                                break;
-
-                            case 0x04:
-                                EDIDData.Interface = "MDDI";
-                                break;
-
-                            case 0x05:
-                                EDIDData.Interface = "DPort";
-                                break;
-
-                            default:
-                                // Interface codes above 5 are marked through extensionByte, in the
-                                // same way as a reserved depth code.
-                                extensionByte = 1;
-                                break;
+                            EDIDData.Interface = "";
                         }
                     }
                     else
                     {
-                        EDIDData.LabelColorDepth = "";
-                        EDIDData.ColorDepth = "";
-                        if (EDIDType >= 12)
-                        {
-                            DigitalByte = 126;
-                            if ((thisEDID[20] & 0x01) == 1)
-                            {
-                                EDIDData.Interface = "DFP 1.x";
-                            }
-                            else
-                            {
-                                EDIDData.Interface = "";
-                            }
-                        }
-                        else
-                        {
-                            DigitalByte = 127;
-                        }
+                        DigitalByte = 127;
                     }
-                    if (extensionByte == 0)
-                    {
-                        // Masks byte 20 with 126 or 127. The result is kept only when no reserved
-                        // code was found.
-                        extensionByte = (byte)(thisEDID[20] & DigitalByte);
-                    }
+                }
+                if (extensionByte == 0)
+                {
+                    // Masks byte 20 with 126 or 127. The result is kept only when no reserved
+                    // code was found.
+                    extensionByte = (byte)(thisEDID[20] & DigitalByte);
                 }
             }
             else
@@ -528,12 +525,12 @@ namespace GUI
                 if (thisEDID[21] != 0)
                 {
                     EDIDData.LabelSize = "AR(L)";
-                    EDIDData.ImageSize = ((double)((int)thisEDID[21] + 99) / 100).ToString("F2");
+                    EDIDData.ImageSize = ((double)(thisEDID[21] + 99) / 100).ToString("F2");
                 }
                 else
                 {
                     EDIDData.LabelSize = "AR(P)";
-                    EDIDData.ImageSize = ((double)((int)thisEDID[22] + 99) / 100).ToString("F2");
+                    EDIDData.ImageSize = ((double)(thisEDID[22] + 99) / 100).ToString("F2");
                 }
             }
             else
@@ -864,13 +861,13 @@ namespace GUI
                     catch (System.Data.DataException dataException)
                     {
                         LabelUSBError.BackColor = Color.Red;
-                        LabelUSBError.Text = dataException.Message.ToString();
+                        LabelUSBError.Text = dataException.Message;
 
                     }
                     catch (FormatException formatException)
                     {
                         LabelUSBError.BackColor = Color.Red;
-                        LabelUSBError.Text = formatException.Message.ToString();
+                        LabelUSBError.Text = formatException.Message;
 
                     }
                     catch (ArgumentOutOfRangeException argumentOutOfRangeException)
@@ -956,9 +953,9 @@ namespace GUI
                 // packed LSB-first across three bytes, so that half can hold at most 24 items.
                 for (int i = CountOfUSBPolicies / 2; i < CountOfUSBPolicies; i++)
                 {
-                    if (checkedListBoxCoreAUSBPolicy.GetItemCheckState(i).ToString() != "Checked")
+                    if (checkedListBoxCoreAUSBPolicy.GetItemCheckState(i) != CheckState.Checked)
                     {
-                        PolVal[((i - CountOfUSBPolicies / 2) / 8)] = (byte)((byte)(1 << ((i - CountOfUSBPolicies / 2) % 8)) | PolVal[((i - CountOfUSBPolicies / 2) / 8)]);
+                        PolVal[((i - CountOfUSBPolicies / 2) / 8)] = (byte)((1 << ((i - CountOfUSBPolicies / 2) % 8)) | PolVal[((i - CountOfUSBPolicies / 2) / 8)]);
                     }
                 }
 
@@ -988,9 +985,9 @@ namespace GUI
 
                 for (int i = CountOfUSBPolicies / 2; i < CountOfUSBPolicies; i++)
                 {
-                    if (checkedListBoxCoreBUSBPolicy.GetItemCheckState(i).ToString() != CheckState.Checked.ToString())
+                    if (checkedListBoxCoreBUSBPolicy.GetItemCheckState(i) != CheckState.Checked)
                     {
-                        PolVal[((i - CountOfUSBPolicies / 2) / 8)] = (byte)((byte)(1 << ((i - CountOfUSBPolicies / 2) % 8)) | PolVal[((i - CountOfUSBPolicies / 2) / 8)]);
+                        PolVal[((i - CountOfUSBPolicies / 2) / 8)] = (byte)((1 << ((i - CountOfUSBPolicies / 2) % 8)) | PolVal[((i - CountOfUSBPolicies / 2) / 8)]);
                     }
                 }
 

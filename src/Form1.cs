@@ -366,7 +366,7 @@ namespace GUI
             if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
                 return;
             // Specific Keys not allowed
-            if (e.KeyCode == Keys.Oemcomma || e.KeyValue < (int)0x20 || (e.KeyValue >= (int)0xC0))
+            if (e.KeyCode == Keys.Oemcomma || e.KeyValue < 0x20 || (e.KeyValue >= 0xC0))
             {
                 e.SuppressKeyPress = true; // Disable Key
                 return;
@@ -403,7 +403,7 @@ namespace GUI
             // 0x10C4 is the vendor ID. The product ID depends on USBDeviceMode, so the same lookup
             // works in both firmware modes. The index is one-based here and zero-based in the
             // library, hence idx-1.
-            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx-1, (ushort)0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 0x04, pSerialNumberString, 260u) != 0)
+            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx-1, 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 0x04, pSerialNumberString, 260u) != 0)
             {
                 // A failed lookup appends "Unknown" to whatever the buffer already holds, and the
                 // length check below does not replace it.
@@ -442,10 +442,10 @@ namespace GUI
             Debug("GetDeviceString - ");
             // The device is opened, read once with 1 s timeouts and closed again, so it is not
             // left open between calls.
-            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx-1, (ushort)0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 512u)) == 0)
+            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx-1, 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 512u)) == 0)
             {
                 SLAB_HID_DEVICE.Hid.SetTimeouts(1000u, 1000u);
-                USBClass.InputReport01[0] = (byte)0x01;
+                USBClass.InputReport01[0] = 0x01;
                 USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 63u));
                 SLAB_HID_DEVICE.Hid.Close();
 
@@ -623,7 +623,7 @@ namespace GUI
             }
             using (frmAbout AboutBox1 = new frmAbout("Software - " + SOFTWARE_VERSION, "Firmware - V" + Major + "." + Minor, "Serial # - " + SerialNumberString, LabelCoreAVersion.Text, LabelCoreBVersion.Text))
             {
-                DialogResult dr = AboutBox1.ShowDialog();  //Modal
+                AboutBox1.ShowDialog();  //Modal
             }
         }
 
@@ -698,12 +698,12 @@ namespace GUI
                 catch (DataException DataException)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = DataException.Message.ToString();
+                    LabelUSBError.Text = DataException.Message;
                 }
                 catch (FormatException FormatException)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = FormatException.Message.ToString();
+                    LabelUSBError.Text = FormatException.Message;
                 }
                 catch (ArgumentOutOfRangeException ioe)
                 {

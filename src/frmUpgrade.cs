@@ -20,7 +20,7 @@ namespace GUI
         {
             this.InitializeComponent();
 
-            FirmwareUpdate.Text = "Update " + Type.ToString();
+            FirmwareUpdate.Text = "Update " + Type;
 
             LabelUpgradeTitle.Text = FileVersionInfo.GetVersionInfo(Application.ExecutablePath).ProductName;
 
@@ -38,9 +38,8 @@ namespace GUI
                 LabelSerialTimeStamp.Text = SN;
             }
 
-            // StartsWith gives a bool, which converts to 1 or 0, so this is 10 when FWVer starts
-            // with "Bootloader - V" and 0 otherwise.
-            FirmwareVersion = Convert.ToInt16(Convert.ToDouble(FWVer.StartsWith("Bootloader - V")) * 10);
+            // 10 when FWVer starts with "Bootloader - V" and 0 otherwise.
+            FirmwareVersion = FWVer.StartsWith("Bootloader - V") ? 10 : 0;
 
             UpgradeOKButton.Visible = true;
         }
@@ -155,7 +154,7 @@ namespace GUI
                                 progressBar.Value = progressBar.Maximum;
                                 // ElapsedMilliseconds / 1000 is integer division, so 2999 ms shows
                                 // as 2 seconds.
-                                LabelUpgradeText.Text = "Binary Uploaded - " + Convert.ToInt16(StopWatch.ElapsedMilliseconds / 1000).ToString() + " Seconds";
+                                LabelUpgradeText.Text = "Binary Uploaded - " + (StopWatch.ElapsedMilliseconds / 1000).ToString() + " Seconds";
                             }
                             else
                             {
