@@ -140,13 +140,13 @@ using System;
     //============ EDID UPDATE ============//
     private void radioButtonEDID_Click(object sender, System.EventArgs e)
     {
-        bool isPair = false;
+        bool Core_B = false;
         byte[] EDID = new byte[256];
         using (frmOneMoment workingSplash = new frmOneMoment())
         {
-            // Tags ending in "1" belong to the second button group and select the pair target sent
-            // in byte 4.
-            isPair = ((RadioButton)sender).Tag.ToString().EndsWith("1");
+            // Tags ending in "1" belong to the second button group and select table B, sent in
+            // byte 4.
+            Core_B = ((RadioButton)sender).Tag.ToString().EndsWith("1");
             switch ((string)((RadioButton)sender).Tag)
             {
                 case "FHD":
@@ -184,7 +184,7 @@ using System;
                     {
                         // The yellow image is set on the whole group being updated, not only on the
                         // clicked button.
-                        if(isPair)
+                        if(Core_B)
                         {
                             this.radioButtonFHD1.ImageIndex = (int)PBSTATES.PBYELLOWON;
                             this.radioButtonQHD1.ImageIndex = (int)PBSTATES.PBYELLOWON;
@@ -207,31 +207,31 @@ using System;
                         workingSplash.Show();
                         // DoEvents lets the splash paint before the blocking send loop starts.
                         Application.DoEvents();
-                        int index1 = 0;
+                        int offset = 0;
                         if ((string)((RadioButton)sender).Tag != "CUSTOM" && (string)((RadioButton)sender).Tag != "CUSTOM1")
                         {
                             // The 256 bytes go out as 8 reports of 32 bytes each. The offsets are
                             // 0, 32, ... 224, so every offset fits in the byte at index 2.
-                            while (index1 < EDID.Length)
+                            while (offset < EDID.Length)
                             {
                                 // Report layout: byte 1 is command 3, byte 2 is the offset, byte 3
-                                // is the chunk length, byte 4 is the pair flag, and bytes 5 to 36
+                                // is the chunk length, byte 4 is the table (1 for B), and bytes 5 to 36
                                 // hold the data.
                                 USBClass.OutputReport03[1] = 3;
-                                USBClass.OutputReport03[2] = (byte)index1;
+                                USBClass.OutputReport03[2] = (byte)offset;
                                 USBClass.OutputReport03[3] = 32;
-                                USBClass.OutputReport03[4] = (byte)(isPair ? 1 : 0);
-                                for (int index2 = 0; index2 < 32; index2++)
+                                USBClass.OutputReport03[4] = (byte)(Core_B ? 1 : 0);
+                                for (int i = 0; i < 32; i++)
                                 {
-                                    // Reads EDID[index1 .. index1+31]. This requires EDID.Length
+                                    // Reads EDID[offset .. offset+31]. This requires EDID.Length
                                     // to be a multiple of 32, which holds for 256.
-                                    USBClass.OutputReport03[index2 + 5] = EDID[index2 + index1];
+                                    USBClass.OutputReport03[i + 5] = EDID[i + offset];
                                 }
                                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                                 // This runs on the UI thread, so with 8 chunks the form is blocked
                                 // for about 4 seconds.
                                 Thread.Sleep(500);
-                                index1 += 32;
+                                offset += 32;
                             }
                             // Command 5 follows the last chunk. Bytes 2 and up still hold the
                             // final chunk's values.

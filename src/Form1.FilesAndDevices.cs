@@ -431,27 +431,27 @@ namespace GUI
 						if (USBClass.ReadHexImage(FileSelect.FileName))
 						{
 							//check for the last page used and check for valid application code
-							int temp = 257;
+							int lastPage = 257;
 							// This scans down for the highest used page. If none is flagged the
 							// loop stops at 0, which then fails the page-122 test.
-							for (; temp > 0; temp--)
+							for (; lastPage > 0; lastPage--)
 							{
-								if (USBClass.PageFlags[temp] != 0x00)
+								if (USBClass.PageFlags[lastPage] != 0x00)
 									break;
 							}
 							// Only an image whose last used page is 122 is accepted. Its final 4
 							// bytes hold the identity fields read below.
-							if (temp == 122)
+							if (lastPage == 122)
 							{
 								//grab the last page and read the necessary fields off of it
-								USBClass.DevCode = (USBClass.Memory[(temp + 1) * 512 - 4]);  //this is device ID to make sure they don't try to load a file from a wrong device
+								USBClass.DevCode = (USBClass.Memory[(lastPage + 1) * 512 - 4]);  //this is device ID to make sure they don't try to load a file from a wrong device
 								// The version byte splits into nibbles. For example, 0x23 gives HB
 								// 2 and LB 3.
-								USBClass.New_FW_HB = (USBClass.Memory[(temp + 1) * 512 - 3] / 16); //firmware version
-								USBClass.New_FW_LB = (USBClass.Memory[(temp + 1) * 512 - 3] & 0x0F); //firmware version
+								USBClass.New_FW_HB = (USBClass.Memory[(lastPage + 1) * 512 - 3] / 16); //firmware version
+								USBClass.New_FW_LB = (USBClass.Memory[(lastPage + 1) * 512 - 3] & 0x0F); //firmware version
 								// The last two bytes form a 16-bit value, high byte first. For
 								// example, 0x12 then 0x34 gives 0x1234.
-								USBClass.FileSig = USBClass.Memory[(temp + 1) * 512 - 2] << 8 | USBClass.Memory[(temp + 1) * 512 - 1];  //this is a file checksum to see if it is a valid firmware update file
+								USBClass.FileSig = USBClass.Memory[(lastPage + 1) * 512 - 2] << 8 | USBClass.Memory[(lastPage + 1) * 512 - 1];  //this is a file checksum to see if it is a valid firmware update file
 								if (USBClass.DevCode != 0x84 || USBClass.FileSig != 0x8C3D) //check if file is valid, device and checksum
 								{
 									MessageBox.Show("The selected file is not recognized!", "Hex File Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -477,9 +477,9 @@ namespace GUI
 									// MAXSERIALNUMBERLENGTH characters in the text box.
 									for (int i = 0; i < MAXSERIALNUMBERLENGTH; i++)
 									{
-										USBClass.Memory[temp * 512 + 496 + i] = (byte)SerialNumber.Text[i];
+										USBClass.Memory[lastPage * 512 + 496 + i] = (byte)SerialNumber.Text[i];
 									}
-									USBClass.Memory[temp * 512 + 496 + MAXSERIALNUMBERLENGTH] = 0;
+									USBClass.Memory[lastPage * 512 + 496 + MAXSERIALNUMBERLENGTH] = 0;
 
 									FormAccess(false);
 									// Command 127 asks the running firmware to restart into the
@@ -493,18 +493,18 @@ namespace GUI
 									WaitMessage.Enabled = true;
 									System.Threading.Thread.Sleep(100);
 									timer1_Tick(sender, e);
-									temp = 0;
+									int waitCount = 0;
 									// The loop polls about every millisecond. A dot is added every
 									// 100 passes, and after 3000 passes the user chooses whether
 									// to keep waiting or give up. Yes restarts the count.
 									while (Hid.GetNumHidDevices(0x10C4, 0x344B) == 0)
 									{
 										System.Threading.Thread.Sleep(1);
-										if (temp++ % 100 == 0)
+										if (waitCount++ % 100 == 0)
 										{
 											WaitMessage.Text = WaitMessage.Text + ".";
 										}
-										if (temp > 3000)
+										if (waitCount > 3000)
 										{
 											if (MessageBox.Show("Click YES to continue waiting for driver?\n", "Continue Waiting?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
 											{
@@ -514,7 +514,7 @@ namespace GUI
 											}
 											else
 											{
-												temp = 0;
+												waitCount = 0;
 												WaitMessage.Text = "One moment .... Waiting for driver to load!";
 											}
 										}
@@ -793,27 +793,26 @@ namespace GUI
 		{
 			DevSelector.Visible = true;
 			DevSelector.Items.Clear();
-			StringBuilder sb_serial = new StringBuilder(8);
-			StringBuilder sb_manuf = new StringBuilder(261);
+			StringBuilder sb_product = new StringBuilder(261);
 			for (uint i = 1; i <= USBClass.USBDevicesAttached; i++)
 			{
-				sb_manuf.Clear();
+				sb_product.Clear();
 				// The HID library index is 0-based. The product ID depends on the mode: 8C3D in
 				// normal mode (1), 344B in bootloader mode.
-				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 6, sb_manuf, 260)) != 0)
-					sb_manuf.Append("Unknown");
-				sb_manuf.Replace("\t", "");
-				sb_manuf.Replace("\n", "");
-				sb_manuf.Replace("\r", "");
+				if ((SLABHIDDevice_DLL.HidDevice_GetHidString((i - 1), 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8C3D : 0x344B), 6, sb_product, 260)) != 0)
+					sb_product.Append("Unknown");
+				sb_product.Replace("\t", "");
+				sb_product.Replace("\n", "");
+				sb_product.Replace("\r", "");
 
-				// Check of serial number is blank
-				if (sb_manuf.Length == 0)
-					sb_manuf.Append("Unknown");
+				// Check if the product string is blank
+				if (sb_product.Length == 0)
+					sb_product.Append("Unknown");
 
-				sb_serial = GetDeviceString(i);
-				// Each entry shows manufacturer, serial and a two-digit 1-based number. For
+				StringBuilder sb_name = GetDeviceString(i);
+				// Each entry shows product, device name and a two-digit 1-based number. For
 				// example, unit 3 shows "#03".
-				DevSelector.Items.Add(sb_manuf + " - " + sb_serial + " - #" + i.ToString("00"));
+				DevSelector.Items.Add(sb_product + " - " + sb_name + " - #" + i.ToString("00"));
 			}
 		}
 		private void DevSelector_SelectedIndexChanged(object sender, EventArgs e)

@@ -247,19 +247,19 @@ namespace GUI
 
             thisEDID = new byte[256];
 
-            int EDIDrows;
+            int EDIDBlock;
             int row;
             int i;
             byte val;
             
             // Two 128-byte blocks are read from the grid: block 0 from rows 0-7, block 1 from rows
             // 8-15. Each row holds 16 bytes in cells 1-16, so byte i sits in cell i % 16 + 1.
-            for (EDIDrows = 0; EDIDrows < 2; EDIDrows++)
+            for (EDIDBlock = 0; EDIDBlock < 2; EDIDBlock++)
             {
                 checksum = 0;
-                row = EDIDrows == 0 ? 0 : 7;
-                i = EDIDrows == 0 ? 0 : 128;
-                while (i < (EDIDrows == 0 ? 128 : 256))
+                row = EDIDBlock == 0 ? 0 : 7;
+                i = EDIDBlock == 0 ? 0 : 128;
+                while (i < (EDIDBlock == 0 ? 128 : 256))
                 {
                     // Step to the next grid row every 16 bytes. For block 1, row starts at 7 and i
                     // at 128, so the first byte (128 % 16 == 0) moves row to 8.
@@ -281,11 +281,11 @@ namespace GUI
                 }
                 if (fullEDID)
                 {
-                    if ((EDIDrows == 0) || (EDIDrows == 1))
+                    if ((EDIDBlock == 0) || (EDIDBlock == 1))
                     {
                         // If byte 126 of the base block is 0 there is no extension, so a nonzero
                         // sum over the second block is not flagged.
-                        if ((EDIDrows != 0) && (checksum != 0) && (thisEDID[126] == 0))
+                        if ((EDIDBlock != 0) && (checksum != 0) && (thisEDID[126] == 0))
                         {
                             checksum = 0;
                         }
@@ -293,12 +293,12 @@ namespace GUI
                         {
                             // The last cell of the block's final row (row 7 or 15) turns red on
                             // failure.
-                            GridView.Rows[EDIDrows == 0 ? 7 : 15].Cells[16].Style.BackColor = Color.Red;
+                            GridView.Rows[EDIDBlock == 0 ? 7 : 15].Cells[16].Style.BackColor = Color.Red;
                             badChecksum = true;
                         }
                         else
                         {
-                            GridView.Rows[EDIDrows == 0 ? 7 : 15].Cells[16].Style.BackColor = Color.Gainsboro;
+                            GridView.Rows[EDIDBlock == 0 ? 7 : 15].Cells[16].Style.BackColor = Color.Gainsboro;
                         }
                     }
                 }
@@ -319,15 +319,15 @@ namespace GUI
             }
             ;
 
-            // fullEDID is reused here to mean "header mismatch", so true gives FAIL.
-            fullEDID = false;
+            // Any byte that differs from the header gives FAIL.
+            bool badHeader = false;
             for (int header = 0; header < headerMatch.Length; header++)
             {
                 if (thisEDID[header] != headerMatch[header])
-                    fullEDID = true;
+                    badHeader = true;
             }
-            EDIDData.HeaderPF = !fullEDID ? "PASS" : "FAIL";
-            (Core == 0 ? HeaderPF : HeaderPF1).ForeColor = !fullEDID ? Color.Black : Color.Red;
+            EDIDData.HeaderPF = !badHeader ? "PASS" : "FAIL";
+            (Core == 0 ? HeaderPF : HeaderPF1).ForeColor = !badHeader ? Color.Black : Color.Red;
 
 
             // The product code is little-endian: byte 11 is the high byte and byte 10 the low
@@ -565,7 +565,7 @@ namespace GUI
                 }
             }
 
-            fullEDID = false;
+            bool monitorNamed = false;
             // Checks the four 18-byte descriptors at offsets 54, 72, 90 and 108. Tag 252 (0xFC)
             // marks a monitor name descriptor.
             for (int DetailedTimingBlock = 54 ; DetailedTimingBlock <= 108 ; DetailedTimingBlock += 18)
@@ -575,10 +575,10 @@ namespace GUI
                     // The name takes the 13 bytes after the tag and a pad byte, including any
                     // trailing pad characters.
                     EDIDData.labelMonitorName = System.Text.Encoding.UTF8.GetString(thisEDID, DetailedTimingBlock + 5, 13);
-                    fullEDID = true;
+                    monitorNamed = true;
                 }
             }
-             if (!fullEDID)
+             if (!monitorNamed)
              {
                 EDIDData.labelMonitorName = "";
              }
@@ -679,9 +679,9 @@ namespace GUI
         /// Copies the shared EDIDData into the labels for one core. Call it right after DecodeEDID
         /// for that same core, because EDIDData holds only the last decode.
         /// </summary>
-        public void DisplayDecodedData(int EDID)
+        public void DisplayDecodedData(int Core)
         {
-            switch (EDID)
+            switch (Core)
             {
                 case 0:
                     HeaderPF.Text = EDIDData.HeaderPF;

@@ -386,10 +386,10 @@ namespace GUI
                 // Serial numbers are padded on the left, unlike the device name, so the text is
                 // right-aligned in the 10-byte field. "123" is sent as seven spaces followed by
                 // "123".
-                string pName = SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ');
+                string pSerialNumber = SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ');
                 for (int i = 0; i < MAXSERIALNUMBERLENGTH; i++)
                 {
-                    USBClass.OutputReport03[i + 2] = (byte)pName[i];
+                    USBClass.OutputReport03[i + 2] = (byte)pSerialNumber[i];
                 }
                 USBClass.OutputReport03[1] = 0x80; // String 2  - Serial #
                 // SEND USB COMMAND
